@@ -1,0 +1,25 @@
+using UnityEngine;
+
+public class CloudScripts : MonoBehaviour
+{
+    public float movement = 5f;
+    public int deleteZone = -15;
+
+    void Start()
+    {
+
+    }
+
+    // Update is called once per frame
+    void Update()
+    {
+        // Moves left at movement units per second; Time.deltaTime keeps speed independent of frame
+        // rate.
+        transform.position = transform.position + (Vector3.left * movement) * Time.deltaTime;
+        if (transform.position.x < -15)
+        {
+            // Clouds past x = -15 are removed.
+            Destroy(gameObject);
+        }
+    }
+}
