@@ -9,10 +9,10 @@ public class GameTests
         Game.Load();
         Game.witch.position = new(-20, 0, 0);
         Game.Run(5.9f);
-        var clouds = GameObject.scene.FindAll(o => o is CloudScripts);
-        Assert.Equal(-14.4f, clouds[0].position.x, 0.01f);
+        var cloud = GameObject.scene.Find(o => o is CloudScripts);
+        Assert.Equal(-14.4f, cloud.position.x, 0.01f);
         Game.Run(0.2f);
-        Assert.DoesNotContain(clouds[0], GameObject.scene);
+        Assert.DoesNotContain(cloud, GameObject.scene);
     }
 
     [Fact]
