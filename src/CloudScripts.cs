@@ -16,9 +16,9 @@ public class CloudScripts : MonoBehaviour
         // Moves left at movement units per second; Time.deltaTime keeps speed independent of frame
         // rate.
         transform.position = transform.position + (Vector3.left * movement) * Time.deltaTime;
-        if (transform.position.x < -15)
+        if (transform.position.x < deleteZone)
         {
-            // Clouds past x = -15 are removed.
+            // Clouds past deleteZone are removed.
             Destroy(gameObject);
         }
     }
